@@ -752,8 +752,9 @@ namespace DayZED {
 			lbTypesNames.Items.Clear();
 			foreach (XElement element in types) {
 				for (int a = 0; a < lbUsageName.SelectedItems.Count; a++) {
-					if ((string)element.Elements("usage").Attributes("name").FirstOrDefault() == lbUsageName.SelectedItems[a].ToString()) {
+					if (element.Elements("usage").Attributes("name").Any(n => n.Value == lbUsageName.SelectedItems[a].ToString())) {
 						lbTypesNames.Items.Add(element.Attribute("name").Value);
+						break;
 					}
 				}
 				if (lbUsageName.SelectedItems.Count == 0) lbTypesNames.Items.Add(element.Attribute("name").Value);
@@ -765,8 +766,9 @@ namespace DayZED {
 			lbTypesNames.Items.Clear();
 			foreach (XElement element in types) {
 				for (int a = 0; a < lbValues.SelectedItems.Count; a++) {
-					if ((string)element.Elements("value").Attributes("name").FirstOrDefault() == lbValues.SelectedItems[a].ToString()) {
+					if (element.Elements("value").Attributes("name").Any(n => n.Value == lbValues.SelectedItems[a].ToString())) {
 						lbTypesNames.Items.Add(element.Attribute("name").Value);
+						break;
 					}
 				}
 				if (lbValues.SelectedItems.Count == 0) lbTypesNames.Items.Add(element.Attribute("name").Value);
