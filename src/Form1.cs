@@ -1593,8 +1593,8 @@ namespace DayZED {
 
 		private bool IsItemInUserList(string itemName) {
 			bool result = false;
-			for (int i = 0; i < lbTypesNames.Items.Count; i++) {
-				if (lbTypesNames.Items[i].ToString() == itemName) {
+			for (int i = 0; i < typesitemList.Count; i++) {
+				if (typesitemList[i] == itemName) {
 					result = true;
 				}
 			}

@@ -197,7 +197,8 @@ namespace DayZED.Tests {
 		}
 
 		[Fact]
-		public void CheckForNewTypesListsTheUnknownOnesOrSaysTheFileIsMissing() {
+		public void CheckForNewTypesListsTheUnknownOnesEvenWhenTheTypesListIsFilteredOrSaysTheFileIsMissing() {
+			C<TextBox>("tbNameFilter").Text = "Apple";
 			Click("btLoadNewTypes");
 			Assert.Equal(new[] { "Pear", "Mosin9130" }, Items("lbTypesNamesNew"));
 			Select("lbTypesNamesNew", "Pear");
