@@ -273,7 +273,7 @@ namespace DayZED.Tests {
 			Assert.Equal(2, bear.Elements("pos").Count());
 			Assert.Equal("4096", (string)bear.Elements("pos").Last().Attribute("x"));
 			Assert.Equal("4096", (string)bear.Elements("pos").Last().Attribute("z"));
-			Assert.Single(Named("cfgeventspawns.xml", "StaticHeliCrash").Elements("pos").Skip(1));
+			Assert.Equal(2, Named("cfgeventspawns.xml", "StaticHeliCrash").Elements("pos").Count());
 		}
 
 		[Fact]
