@@ -99,6 +99,7 @@ namespace DayZED {
 		}
 
 		private void AddNewPositionToPlayerspawns(float x, float y) {
+			if (playerspawns == null) return;
 			string sx = "<pos x =\"" + x.ToString() + "\" z=\"" + y.ToString() + "\" />";
 
 			lbPlayerspawnpoints.Items.Add(sx);
@@ -286,6 +287,7 @@ namespace DayZED {
 		private void LoadPlayerspawns() {
 			playerspawnpointsX.Clear();
 			playerspawnpointsY.Clear();
+			if (playerspawns == null) return;
 			foreach (var element in playerspawns) {
 				if (element.Name == "fresh") {
 					if (element.Elements("generator_posbubbles").FirstOrDefault() != null) {
@@ -1460,6 +1462,7 @@ namespace DayZED {
 		}
 
 		private void btSavePlayerSpawnpoints_Click(object sender, EventArgs e) {
+			if (playerspawns == null) return;
 			XElement eventposdef = new XElement("playerspawnpoints");
 			foreach (XElement element in playerspawns) {
 				eventposdef.Add(element);
