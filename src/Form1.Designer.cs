@@ -778,7 +778,7 @@ namespace DayZED
 			this.tbEventFilterName.Name = "tbEventFilterName";
 			this.tbEventFilterName.Size = new System.Drawing.Size(126, 20);
 			this.tbEventFilterName.TabIndex = 11;
-			this.tbEventFilterName.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+			this.tbEventFilterName.TextChanged += new System.EventHandler(this.tbEventFilterName_TextChanged);
 			// 
 			// label16
 			// 
@@ -1140,7 +1140,7 @@ namespace DayZED
 			this.cbCountInPlayer.TabIndex = 18;
 			this.cbCountInPlayer.Text = "Count In Player";
 			this.cbCountInPlayer.UseVisualStyleBackColor = true;
-			this.cbCountInPlayer.CheckedChanged += new System.EventHandler(this.cbCoutInPlayer_CheckedChanged);
+			this.cbCountInPlayer.CheckedChanged += new System.EventHandler(this.cbCountInPlayer_CheckedChanged);
 			// 
 			// cbCountInMap
 			// 
@@ -1151,7 +1151,7 @@ namespace DayZED
 			this.cbCountInMap.TabIndex = 17;
 			this.cbCountInMap.Text = "Count In Map";
 			this.cbCountInMap.UseVisualStyleBackColor = true;
-			this.cbCountInMap.CheckedChanged += new System.EventHandler(this.cbCoutInMap_CheckedChanged);
+			this.cbCountInMap.CheckedChanged += new System.EventHandler(this.cbCountInMap_CheckedChanged);
 			// 
 			// cbCountInCargo
 			// 

@@ -832,7 +832,7 @@ namespace DayZED {
 			FilterByFlags();
 		}
 
-		private void cbCoutInMap_CheckedChanged(object sender, EventArgs e) {
+		private void cbCountInMap_CheckedChanged(object sender, EventArgs e) {
 			FilterByFlags();
 		}
 
@@ -840,7 +840,7 @@ namespace DayZED {
 			FilterByFlags();
 		}
 
-		private void cbCoutInPlayer_CheckedChanged(object sender, EventArgs e) {
+		private void cbCountInPlayer_CheckedChanged(object sender, EventArgs e) {
 			FilterByFlags();
 		}
 
@@ -1204,7 +1204,7 @@ namespace DayZED {
 			}
 		}
 
-		private void textBox1_TextChanged(object sender, EventArgs e) {
+		private void tbEventFilterName_TextChanged(object sender, EventArgs e) {
 			FilterEventsByName();
 		}
 
