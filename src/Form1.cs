@@ -463,9 +463,9 @@ namespace DayZED {
 							}
 						}
 						for (int a = 0; a < lbValues.Items.Count; a++) {
-							IEnumerable<XAttribute> usageAttribute = element.Elements("value").Attributes("name");
-							for (int i = 0; i < usageAttribute.Count(); i++) {
-								if ((string)usageAttribute.ElementAt(i) == lbValues.Items[a].ToString()) {
+							IEnumerable<XAttribute> valueAttribute = element.Elements("value").Attributes("name");
+							for (int i = 0; i < valueAttribute.Count(); i++) {
+								if ((string)valueAttribute.ElementAt(i) == lbValues.Items[a].ToString()) {
 								}
 							}
 						}
@@ -1194,9 +1194,9 @@ namespace DayZED {
 						}
 						if (lbUsageType.SelectedItems.Count > 0) {
 							foreach (int u in lbUsageType.SelectedIndices) {
-								XElement xloptions = new XElement("usage");
-								xloptions.Add(new XAttribute("name", lbUsageType.Items[u].ToString()));
-								element.Add(xloptions);
+								XElement newUsage = new XElement("usage");
+								newUsage.Add(new XAttribute("name", lbUsageType.Items[u].ToString()));
+								element.Add(newUsage);
 							}
 						}
 					}
@@ -1463,11 +1463,11 @@ namespace DayZED {
 
 		private void btSavePlayerSpawnpoints_Click(object sender, EventArgs e) {
 			if (playerspawns == null) return;
-			XElement eventposdef = new XElement("playerspawnpoints");
+			XElement playerspawnpoints = new XElement("playerspawnpoints");
 			foreach (XElement element in playerspawns) {
-				eventposdef.Add(element);
+				playerspawnpoints.Add(element);
 			}
-			eventposdef.Save(DAYZFILE_PLAYERSPAWNS);
+			playerspawnpoints.Save(DAYZFILE_PLAYERSPAWNS);
 		}
 
 		private void lbCargoItems_SelectedIndexChanged(object sender, EventArgs e) {
@@ -1554,9 +1554,9 @@ namespace DayZED {
 						}
 						if (lbValueType.SelectedItems.Count > 0) {
 							foreach (int u in lbValueType.SelectedIndices) {
-								XElement xloptions = new XElement("value");
-								xloptions.Add(new XAttribute("name", lbValueType.Items[u].ToString()));
-								element.Add(xloptions);
+								XElement newValue = new XElement("value");
+								newValue.Add(new XAttribute("name", lbValueType.Items[u].ToString()));
+								element.Add(newValue);
 							}
 						}
 					}
