@@ -105,8 +105,6 @@ namespace DayZED {
 			lbPlayerspawnpoints.Items.Add(sx);
 			lbMapPositions.Items.Add(sx);
 
-			int count = 1;
-
 			foreach (XElement xe in playerspawns) {
 				if (xe.Name == "fresh" || xe.Name == "hop" || xe.Name == "travel") {
 					IEnumerable<XElement> childlist = xe.Elements();
@@ -228,9 +226,6 @@ namespace DayZED {
 					if (!IsInList(lbCategories, (string)child.Attribute("name"))) {
 						lbCategories.Items.Add((string)child.Attribute("name"));
 						comboCategory.Items.Add((string)child.Attribute("name"));
-						ToolStripMenuItem tsi = new ToolStripMenuItem();
-						tsi.Name = (string)child.Attribute("name");
-						tsi.Text = (string)child.Attribute("name");
 					}
 				}
 				childlist = from el in element.Descendants("usage") select el;
@@ -238,9 +233,6 @@ namespace DayZED {
 					if (!IsInList(lbUsageName, (string)child.Attribute("name"))) {
 						lbUsageName.Items.Add((string)child.Attribute("name"));
 						lbUsageType.Items.Add((string)child.Attribute("name"));
-						ToolStripMenuItem tsi = new ToolStripMenuItem();
-						tsi.Name = (string)child.Attribute("name");
-						tsi.Text = (string)child.Attribute("name");
 					}
 				}
 
@@ -249,9 +241,6 @@ namespace DayZED {
 					if (!IsInList(lbValues, (string)child.Attribute("name"))) {
 						lbValues.Items.Add((string)child.Attribute("name"));
 						lbValueType.Items.Add((string)child.Attribute("name"));
-						ToolStripMenuItem tsi = new ToolStripMenuItem();
-						tsi.Name = (string)child.Attribute("name");
-						tsi.Text = (string)child.Attribute("name");
 					}
 				}
 			}
@@ -386,7 +375,6 @@ namespace DayZED {
 
 
 		private void UncheckAllMenuItems() {
-			List<ToolStripItem> items = new List<ToolStripItem>();
 		}
 		#endregion
 
