@@ -357,18 +357,18 @@ namespace DayZED {
 						// Has the Menu Item also one or more sub items?
 						if ((tsi as ToolStripMenuItem).HasDropDownItems) {
 							// Recursive call of the function
-							foreach (ToolStripItem subItem in GetItems(tsi as ToolStripMenuItem)) yield return subItem;
+							foreach (ToolStripItem subItem in GetItems(tsi)) yield return subItem;
 						}
 
 						// At least return the Menu Item
-						yield return tsi as ToolStripMenuItem;
+						yield return tsi;
 					}
 					// or a separator?
-					else if (tsi is ToolStripSeparator) yield return tsi as ToolStripSeparator;
+					else if (tsi is ToolStripSeparator) yield return tsi;
 				}
 			}
 			// If the item was not a Menu Item check for a sperating line
-			else if (item is ToolStripSeparator) yield return item as ToolStripSeparator;
+			else if (item is ToolStripSeparator) yield return item;
 		}
 
 
@@ -386,7 +386,7 @@ namespace DayZED {
 
 			if (lbRandomPresets.SelectedItem!=null) {
 				foreach(XElement element in randompresets) {
-					if((string)element.Attribute("name") != null) {
+					if(element.Attribute("name") != null) {
 						if(element.Attribute("name").Value==lbRandomPresets.SelectedItem.ToString()) {
 							IEnumerable<XElement> childList = element.Elements("item");
 							foreach(XElement item in childList) {
@@ -409,7 +409,7 @@ namespace DayZED {
 
 			if (lbSpawnableTypes.SelectedItem!=null) {
 				foreach(XElement element in spawnabletypes) {
-					if((string)element.Attribute("name") != null) {
+					if(element.Attribute("name") != null) {
 						if(element.Attribute("name").Value==lbSpawnableTypes.SelectedItem.ToString()) {
 							IEnumerable<XElement> childList = element.Elements("cargo");
 							IEnumerable<XElement> childList2 = element.Elements("attachments");
