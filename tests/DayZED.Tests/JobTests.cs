@@ -35,20 +35,20 @@ namespace DayZED.Tests {
 			Directory.Delete(folder, true);
 		}
 
-		T C<T>(string name) where T : Control {
+		T Find<T>(string name) where T : Control {
 			return (T)form.Controls.Find(name, true).Single();
 		}
 
 		string[] Items(string listBox) {
-			return C<ListBox>(listBox).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+			return Find<ListBox>(listBox).Items.Cast<object>().Select(i => i.ToString()).ToArray();
 		}
 
 		string[] Selected(string listBox) {
-			return C<ListBox>(listBox).SelectedItems.Cast<object>().Select(i => i.ToString()).ToArray();
+			return Find<ListBox>(listBox).SelectedItems.Cast<object>().Select(i => i.ToString()).ToArray();
 		}
 
 		void Select(string listBox, params string[] items) {
-			ListBox lb = C<ListBox>(listBox);
+			ListBox lb = Find<ListBox>(listBox);
 			lb.ClearSelected();
 			foreach (string item in items) lb.SetSelected(lb.Items.IndexOf(item), true);
 		}
@@ -61,13 +61,13 @@ namespace DayZED.Tests {
 		}
 
 		void Click(string button) {
-			Button bt = C<Button>(button);
+			Button bt = Find<Button>(button);
 			ShowTabOf(bt);
 			bt.PerformClick();
 		}
 
 		PictureBox Map() {
-			PictureBox pb = C<PictureBox>("pbMap");
+			PictureBox pb = Find<PictureBox>("pbMap");
 			ShowTabOf(pb);
 			for (int i = 0; i < 100 && pb.Image == null; i++) {
 				Thread.Sleep(50);
@@ -79,7 +79,7 @@ namespace DayZED.Tests {
 
 		void Mouse(string action, MouseButtons button, int x, int y) {
 			typeof(Control).GetMethod("OnMouse" + action, BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(C<PictureBox>("pbMap"), new object[] { new MouseEventArgs(button, 1, x, y, 0) });
+				.Invoke(Find<PictureBox>("pbMap"), new object[] { new MouseEventArgs(button, 1, x, y, 0) });
 		}
 
 		static XElement Named(string file, string name) {
@@ -88,8 +88,8 @@ namespace DayZED.Tests {
 
 		[Fact]
 		public void StartFillsTheListsAndTheTotals() {
-			Assert.Equal("47", C<Label>("lbStatMin").Text);
-			Assert.Equal("94", C<Label>("lbStatNom").Text);
+			Assert.Equal("47", Find<Label>("lbStatMin").Text);
+			Assert.Equal("94", Find<Label>("lbStatNom").Text);
 			Assert.Equal(new[] { "AKM", "M4A1", "Apple", "BandageDressing", "Rag", "TShirt_Red" }, Items("lbTypesNames"));
 			Assert.Equal(new[] { "weapons", "food", "tools", "clothes" }, Items("lbCategories"));
 			Assert.Equal(new[] { "Military", "Village", "Farm", "Medic", "Town" }, Items("lbUsageName"));
@@ -102,18 +102,18 @@ namespace DayZED.Tests {
 
 		[Fact]
 		public void TypesSearchFiltersByNameCategoryUsageValueAndFlag() {
-			C<TextBox>("tbNameFilter").Text = "A";
+			Find<TextBox>("tbNameFilter").Text = "A";
 			Assert.Equal(new[] { "AKM", "M4A1", "Apple" }, Items("lbTypesNames"));
-			Assert.Equal("3", C<Label>("lbElements").Text);
+			Assert.Equal("3", Find<Label>("lbElements").Text);
 			Select("lbCategories", "tools");
 			Assert.Equal(new[] { "BandageDressing", "Rag" }, Items("lbTypesNames"));
 			Select("lbUsageName", "Military");
 			Assert.Equal(new[] { "AKM", "M4A1" }, Items("lbTypesNames"));
 			Select("lbValues", "Tier3");
 			Assert.Equal(new[] { "AKM" }, Items("lbTypesNames"));
-			C<CheckBox>("cbDeLoot").Checked = true;
+			Find<CheckBox>("cbDeLoot").Checked = true;
 			Assert.Equal(new[] { "M4A1" }, Items("lbTypesNames"));
-			Assert.Equal("1", C<Label>("lbElements").Text);
+			Assert.Equal("1", Find<Label>("lbElements").Text);
 		}
 
 		[Fact]
@@ -126,37 +126,37 @@ namespace DayZED.Tests {
 			Assert.Equal(new[] { "Apple", "BandageDressing", "Rag", "TShirt_Red" }, Items("lbTypesNames"));
 			Select("lbValues");
 			Assert.Equal(6, Items("lbTypesNames").Length);
-			Assert.Equal("6", C<Label>("lbElements").Text);
+			Assert.Equal("6", Find<Label>("lbElements").Text);
 		}
 
 		[Fact]
 		public void FlagFilterMatchesAnyCheckedFlagOrExactlyTheCheckedOnesWithCheckAllFlags() {
-			C<CheckBox>("cbCountInCargo").Checked = true;
-			C<CheckBox>("cbCountInMap").Checked = true;
+			Find<CheckBox>("cbCountInCargo").Checked = true;
+			Find<CheckBox>("cbCountInMap").Checked = true;
 			Assert.Equal(new[] { "AKM", "M4A1", "Apple", "BandageDressing", "TShirt_Red" }, Items("lbTypesNames"));
-			C<CheckBox>("cbCheckAllFlags").Checked = true;
+			Find<CheckBox>("cbCheckAllFlags").Checked = true;
 			Assert.Equal(new[] { "Apple" }, Items("lbTypesNames"));
-			C<CheckBox>("cbCountInCargo").Checked = false;
+			Find<CheckBox>("cbCountInCargo").Checked = false;
 			Assert.Equal(new[] { "AKM", "TShirt_Red" }, Items("lbTypesNames"));
 		}
 
 		[Fact]
 		public void TypeEditShowsTheTypeAndWritesEditsIntoEverySelectedTypeOnSave() {
 			Select("lbTypesNames", "AKM");
-			Assert.Equal("10", C<TextBox>("tbNominal").Text);
-			Assert.Equal("28800", C<TextBox>("tbLifetime").Text);
-			Assert.Equal("weapons", C<ComboBox>("comboCategory").Text);
+			Assert.Equal("10", Find<TextBox>("tbNominal").Text);
+			Assert.Equal("28800", Find<TextBox>("tbLifetime").Text);
+			Assert.Equal("weapons", Find<ComboBox>("comboCategory").Text);
 			Assert.Equal(new[] { "Military" }, Selected("lbUsageType"));
 			Assert.Equal(new[] { "Tier3", "Tier4" }, Selected("lbValueType"));
-			Assert.True(C<CheckBox>("cbCountInMapType").Checked);
-			Assert.False(C<CheckBox>("cbDeLootType").Checked);
-			Assert.Contains("<type name=\"AKM\">", C<RichTextBox>("rtbDebug").Text);
+			Assert.True(Find<CheckBox>("cbCountInMapType").Checked);
+			Assert.False(Find<CheckBox>("cbDeLootType").Checked);
+			Assert.Contains("<type name=\"AKM\">", Find<RichTextBox>("rtbDebug").Text);
 
 			Select("lbTypesNames", "AKM", "M4A1");
-			C<TextBox>("tbNominal").Text = "7";
-			C<TextBox>("tbQuantMax").Text = "80";
-			C<ComboBox>("comboCategory").SelectedItem = "tools";
-			C<CheckBox>("cbCraftedType").Checked = true;
+			Find<TextBox>("tbNominal").Text = "7";
+			Find<TextBox>("tbQuantMax").Text = "80";
+			Find<ComboBox>("comboCategory").SelectedItem = "tools";
+			Find<CheckBox>("cbCraftedType").Checked = true;
 			Select("lbUsageType", "Town", "Village");
 			Click("btSetUsage");
 			Select("lbValueType", "Tier1");
@@ -179,10 +179,10 @@ namespace DayZED.Tests {
 		[Fact]
 		public void RandomPresetShowsItsChanceItsItemsAndAnItemsChance() {
 			Select("lbRandomPresets", "optics");
-			Assert.Equal("0.3", C<TextBox>("tbRandomPresetChance").Text);
+			Assert.Equal("0.3", Find<TextBox>("tbRandomPresetChance").Text);
 			Assert.Equal(new[] { "PSO1Optic", "KashtanOptic" }, Items("lbRandomPresetItems"));
 			Select("lbRandomPresetItems", "KashtanOptic");
-			Assert.Equal("0.60", C<TextBox>("tbRandomItemChance").Text);
+			Assert.Equal("0.60", Find<TextBox>("tbRandomItemChance").Text);
 		}
 
 		[Fact]
@@ -198,29 +198,29 @@ namespace DayZED.Tests {
 
 		[Fact]
 		public void CheckForNewTypesListsTheUnknownOnesEvenWhenTheTypesListIsFilteredOrSaysTheFileIsMissing() {
-			C<TextBox>("tbNameFilter").Text = "Apple";
+			Find<TextBox>("tbNameFilter").Text = "Apple";
 			Click("btLoadNewTypes");
 			Assert.Equal(new[] { "Pear", "Mosin9130" }, Items("lbTypesNamesNew"));
 			Select("lbTypesNamesNew", "Pear");
-			Assert.Contains("<type name=\"Pear\">", C<RichTextBox>("rtbDebug2").Text);
+			Assert.Contains("<type name=\"Pear\">", Find<RichTextBox>("rtbDebug2").Text);
 
 			File.Delete("typesnew.xml");
 			Click("btLoadNewTypes");
-			Assert.Equal("File to import (typesnew.xml) not found.", C<RichTextBox>("rtbDebug2").Text);
+			Assert.Equal("File to import (typesnew.xml) not found.", Find<RichTextBox>("rtbDebug2").Text);
 		}
 
 		[Fact]
 		public void EventsFilterShowEditAndSave() {
-			C<TextBox>("tbEventFilterName").Text = "Bear";
+			Find<TextBox>("tbEventFilterName").Text = "Bear";
 			Assert.Equal(new[] { "AnimalBear" }, Items("lbEvents"));
 			Select("lbEvents", "AnimalBear");
-			Assert.Equal("200", C<TextBox>("tbEventSafeRadius").Text);
-			Assert.Equal("custom", C<TextBox>("tbEventLimit").Text);
-			Assert.False(C<CheckBox>("cbEventDeletable").Checked);
-			Assert.True(C<CheckBox>("cbEventRemoveDamaged").Checked);
+			Assert.Equal("200", Find<TextBox>("tbEventSafeRadius").Text);
+			Assert.Equal("custom", Find<TextBox>("tbEventLimit").Text);
+			Assert.False(Find<CheckBox>("cbEventDeletable").Checked);
+			Assert.True(Find<CheckBox>("cbEventRemoveDamaged").Checked);
 
-			C<TextBox>("tbEventMax").Text = "5";
-			C<CheckBox>("cbEventDeletable").Checked = true;
+			Find<TextBox>("tbEventMax").Text = "5";
+			Find<CheckBox>("cbEventDeletable").Checked = true;
 			Click("button2");
 
 			XElement bear = Named("db/events.xml", "AnimalBear");
@@ -231,13 +231,13 @@ namespace DayZED.Tests {
 
 		[Fact]
 		public void EventspawnsFilterAndListTheSelectedOnesPositions() {
-			C<TextBox>("tbEventspawn").Text = "Sedan";
+			Find<TextBox>("tbEventspawn").Text = "Sedan";
 			Assert.Equal(new[] { "VehicleCivilianSedan" }, Items("lbEventspawns"));
 			Select("lbEventspawns", "VehicleCivilianSedan");
 			string[] positions = Items("lbEventspawnPositions");
 			Assert.Equal(3, positions.Length);
 			Assert.Contains("x=\"14336\"", positions[2]);
-			Assert.Equal("(VehicleCivilianSedan)", C<Label>("lbDrawSelection").Text);
+			Assert.Equal("(VehicleCivilianSedan)", Find<Label>("lbDrawSelection").Text);
 		}
 
 		[Fact]
@@ -251,10 +251,10 @@ namespace DayZED.Tests {
 		public void MapClickShowsCoordinatesAndAddsSpawnPositionsThatSave() {
 			Map();
 			Mouse("Down", MouseButtons.Left, 64, 960);
-			Assert.Equal("1024 - 1024", C<Label>("lbCoord").Text);
+			Assert.Equal("1024 - 1024", Find<Label>("lbCoord").Text);
 			Assert.Empty(Items("lbMapPositions"));
 
-			C<RadioButton>("rbDrawPlayerspawns").Checked = true;
+			Find<RadioButton>("rbDrawPlayerspawns").Checked = true;
 			Mouse("Down", MouseButtons.Left, 512, 256);
 			Assert.Equal(4, Items("lbPlayerspawnpoints").Length);
 			Click("btSavePlayerSpawnpoints");
@@ -266,7 +266,7 @@ namespace DayZED.Tests {
 			}
 
 			Select("lbEventspawns", "AnimalBear");
-			C<RadioButton>("rbDrawEventspawns").Checked = true;
+			Find<RadioButton>("rbDrawEventspawns").Checked = true;
 			Mouse("Down", MouseButtons.Left, 256, 768);
 			Click("btSaveEventspawnPositions");
 			XElement bear = Named("cfgeventspawns.xml", "AnimalBear");
@@ -279,9 +279,9 @@ namespace DayZED.Tests {
 		[Fact]
 		public void MapCoordinatesScaleWithTheSideLengthFromBottomLeftAndRightDragMovesTheMap() {
 			PictureBox map = Map();
-			C<TextBox>("tbMapSidelength").Text = "8192";
+			Find<TextBox>("tbMapSidelength").Text = "8192";
 			Mouse("Down", MouseButtons.Right, 512, 0);
-			Assert.Equal("4096 - 8192", C<Label>("lbCoord").Text);
+			Assert.Equal("4096 - 8192", Find<Label>("lbCoord").Text);
 			int top = map.Top, left = map.Left;
 			Mouse("Move", MouseButtons.Right, 502, -20);
 			Mouse("Up", MouseButtons.Right, 502, -20);
@@ -294,8 +294,8 @@ namespace DayZED.Tests {
 		[Fact]
 		public void DrawingEventspawnsWithoutASelectedEventspawnFallsBackToDisabledAndAddsNothing() {
 			Map();
-			C<RadioButton>("rbDrawEventspawns").Checked = true;
-			Assert.True(C<RadioButton>("rbDrawDisabled").Checked);
+			Find<RadioButton>("rbDrawEventspawns").Checked = true;
+			Assert.True(Find<RadioButton>("rbDrawDisabled").Checked);
 			Mouse("Down", MouseButtons.Left, 256, 768);
 			Click("btSaveEventspawnPositions");
 			Assert.Equal(6, XElement.Load("cfgeventspawns.xml").Descendants("pos").Count());
