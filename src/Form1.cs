@@ -711,6 +711,7 @@ namespace DayZED {
 				}
 			}
 			g.DrawEllipse(p, 1 - (size / 2), 1 - (size / 2), size, size);
+			g.Dispose();
 		}
 
 		private void FilterTypesByName() {
