@@ -54,6 +54,7 @@ namespace DayZED
 			this.label29 = new System.Windows.Forms.Label();
 			this.groupBox8 = new System.Windows.Forms.GroupBox();
 			this.lbEventspawns = new System.Windows.Forms.ListBox();
+			this.lbEventspawnsCount = new System.Windows.Forms.Label();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
 			this.groupBox7 = new System.Windows.Forms.GroupBox();
 			this.button2 = new System.Windows.Forms.Button();
@@ -84,6 +85,7 @@ namespace DayZED
 			this.tbEventSafeRadius = new System.Windows.Forms.TextBox();
 			this.groupBox6 = new System.Windows.Forms.GroupBox();
 			this.lbEvents = new System.Windows.Forms.ListBox();
+			this.lbEventsCount = new System.Windows.Forms.Label();
 			this.groupBox5 = new System.Windows.Forms.GroupBox();
 			this.tbEventFilterName = new System.Windows.Forms.TextBox();
 			this.label16 = new System.Windows.Forms.Label();
@@ -446,6 +448,7 @@ namespace DayZED
 			// groupBox8
 			// 
 			this.groupBox8.Controls.Add(this.lbEventspawns);
+			this.groupBox8.Controls.Add(this.lbEventspawnsCount);
 			this.groupBox8.Location = new System.Drawing.Point(169, 7);
 			this.groupBox8.Name = "groupBox8";
 			this.groupBox8.Size = new System.Drawing.Size(217, 780);
@@ -462,6 +465,15 @@ namespace DayZED
 			this.lbEventspawns.Size = new System.Drawing.Size(197, 719);
 			this.lbEventspawns.TabIndex = 2;
 			this.lbEventspawns.SelectedIndexChanged += new System.EventHandler(this.lbEventspawns_SelectedIndexChanged);
+			// 
+			// lbEventspawnsCount
+			// 
+			this.lbEventspawnsCount.AutoSize = true;
+			this.lbEventspawnsCount.Location = new System.Drawing.Point(6, 16);
+			this.lbEventspawnsCount.Name = "lbEventspawnsCount";
+			this.lbEventspawnsCount.Size = new System.Drawing.Size(67, 13);
+			this.lbEventspawnsCount.TabIndex = 3;
+			this.lbEventspawnsCount.Text = "Eventspawns";
 			// 
 			// tabPage3
 			// 
@@ -744,6 +756,7 @@ namespace DayZED
 			// groupBox6
 			// 
 			this.groupBox6.Controls.Add(this.lbEvents);
+			this.groupBox6.Controls.Add(this.lbEventsCount);
 			this.groupBox6.Location = new System.Drawing.Point(169, 7);
 			this.groupBox6.Name = "groupBox6";
 			this.groupBox6.Size = new System.Drawing.Size(217, 780);
@@ -760,6 +773,15 @@ namespace DayZED
 			this.lbEvents.Size = new System.Drawing.Size(197, 719);
 			this.lbEvents.TabIndex = 2;
 			this.lbEvents.SelectedIndexChanged += new System.EventHandler(this.lbEvents_SelectedIndexChanged);
+			// 
+			// lbEventsCount
+			// 
+			this.lbEventsCount.AutoSize = true;
+			this.lbEventsCount.Location = new System.Drawing.Point(6, 16);
+			this.lbEventsCount.Name = "lbEventsCount";
+			this.lbEventsCount.Size = new System.Drawing.Size(40, 13);
+			this.lbEventsCount.TabIndex = 3;
+			this.lbEventsCount.Text = "Events";
 			// 
 			// groupBox5
 			// 
@@ -1665,6 +1687,7 @@ namespace DayZED
 		private System.Windows.Forms.Label label29;
 		private System.Windows.Forms.GroupBox groupBox8;
 		private System.Windows.Forms.ListBox lbEventspawns;
+		private System.Windows.Forms.Label lbEventspawnsCount;
 		private System.Windows.Forms.TabPage tabPage3;
 		private System.Windows.Forms.GroupBox groupBox7;
 		private System.Windows.Forms.Button button2;
@@ -1695,6 +1718,7 @@ namespace DayZED
 		private System.Windows.Forms.TextBox tbEventSafeRadius;
 		private System.Windows.Forms.GroupBox groupBox6;
 		private System.Windows.Forms.ListBox lbEvents;
+		private System.Windows.Forms.Label lbEventsCount;
 		private System.Windows.Forms.GroupBox groupBox5;
 		private System.Windows.Forms.TextBox tbEventFilterName;
 		private System.Windows.Forms.Label label16;

@@ -723,7 +723,7 @@ namespace DayZED {
 		private void FilterEventsByName() {
 			lbEvents.Items.Clear();
 			lbEvents.Items.AddRange(eventsitemList.Where(i => i.Contains(tbEventFilterName.Text)).ToArray());
-			lbEvents.Text = lbEvents.Items.Count.ToString();
+			lbEventsCount.Text = lbEvents.Items.Count.ToString();
 		}
 
 		private void FilterByCategory() {
@@ -1438,7 +1438,7 @@ namespace DayZED {
 		private void FilterEventspawnsByName() {
 			lbEventspawns.Items.Clear();
 			lbEventspawns.Items.AddRange(eventspawnsList.Where(i => i.Contains(tbEventspawn.Text)).ToArray());
-			lbEventspawns.Text = lbEventspawns.Items.Count.ToString();
+			lbEventspawnsCount.Text = lbEventspawns.Items.Count.ToString();
 		}
 
 		private void rbDrawDisabled_CheckedChanged(object sender, EventArgs e) {

@@ -213,6 +213,7 @@ namespace DayZED.Tests {
 		public void EventsFilterShowEditAndSave() {
 			Find<TextBox>("tbEventFilterName").Text = "Bear";
 			Assert.Equal(new[] { "AnimalBear" }, Items("lbEvents"));
+			Assert.Equal("1", Find<Label>("lbEventsCount").Text);
 			Select("lbEvents", "AnimalBear");
 			Assert.Equal("200", Find<TextBox>("tbEventSafeRadius").Text);
 			Assert.Equal("custom", Find<TextBox>("tbEventLimit").Text);
@@ -233,6 +234,7 @@ namespace DayZED.Tests {
 		public void EventspawnsFilterAndListTheSelectedOnesPositions() {
 			Find<TextBox>("tbEventspawn").Text = "Sedan";
 			Assert.Equal(new[] { "VehicleCivilianSedan" }, Items("lbEventspawns"));
+			Assert.Equal("1", Find<Label>("lbEventspawnsCount").Text);
 			Select("lbEventspawns", "VehicleCivilianSedan");
 			string[] positions = Items("lbEventspawnPositions");
 			Assert.Equal(3, positions.Length);
